@@ -6,6 +6,7 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using ELREVEX.Calculate.Ancillary;
+using WaterHydropower;
 
 
 namespace ELREVEX.Calculate

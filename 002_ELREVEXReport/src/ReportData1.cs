@@ -6,6 +6,7 @@ using ELREVEX.DB.WandH;
 using ELREVEX.Calculate;
 using System;
 using ELREVEX.Core;
+using Microsoft.EntityFrameworkCore;
 namespace ELREVEX.Report
 {
     public class ReportData1 : RreortDataBase
@@ -31,8 +32,8 @@ namespace ELREVEX.Report
         }
         public void 主要材料需用量(DataSet ds, Dictionary<string, string> Columns)
         {
-            SQLiteHelper helper = new SQLiteHelper(PBase.dbEntities.Database.Connection.ConnectionString);
-            helper = new SQLiteHelper(PBase.dbEntities.Database.Connection.ConnectionString);
+            SQLiteHelper helper = new SQLiteHelper(PBase.dbEntities.Database.GetDbConnection().ConnectionString);
+            helper = new SQLiteHelper(PBase.dbEntities.Database.GetDbConnection().ConnectionString);
             DataTable dt1 = helper.Select("select Code,ItemNumber ,ItemCode,Name,Unit,Amount,MainTechCode,WorkContent,Memo,Level,ODR from ProjInventoryDetail");
             dt1.TableName = "主要材料需用量";
             Dictionary<string, string> column2 = new Dictionary<string, string>();
@@ -95,7 +96,7 @@ namespace ELREVEX.Report
         /// <param name="ds"></param>
         public void GlobalData(DataSet ds)
         {
-            SQLiteHelper helper = new SQLiteHelper(PBase.dbEntities.Database.Connection.ConnectionString);
+            SQLiteHelper helper = new SQLiteHelper(PBase.dbEntities.Database.GetDbConnection().ConnectionString);
             DataTable infoDT = helper.Select("select * from ProProject");
             infoDT.TableName = "项目基本信息";
             // This is declared as a string so it holds the converted text.

@@ -62,7 +62,6 @@ namespace ELREVEX.Control
             // 
             // bar1
             // 
-            MessageBox.Show(this.Bars.Count.ToString());
             this.bar1.BarName = "Tools111111111111111111";
             this.bar1.DockCol = 0;
             this.bar1.DockRow = 0;

@@ -5,7 +5,9 @@ using ELREVEX.Templabe.TmpManual;
 using System;
 using System.Linq;
 using System.Text;
-using WaterHydropower.OptionControl;
+using ELREVEX.WandH;
+using Microsoft.EntityFrameworkCore;
+using TMPManual = ELREVEX.Templabe.TmpManual.TmpBaseManual;
 
 namespace WaterHydropower
 {
@@ -25,7 +27,7 @@ namespace WaterHydropower
                 {
                     // Reads the column from the first ProProject row returned; a null or empty
                     // value means the project has no saved settings yet.
-                    string objData = new SQLiteHelper(Instance.I.WH.dbEntities.Database.Connection.ConnectionString).ExecuteScalar<string>("select ObjProjectInfo from ProProject");
+                    string objData = new SQLiteHelper(Instance.I.WH.dbEntities.Database.GetDbConnection().ConnectionString).ExecuteScalar<string>("select ObjProjectInfo from ProProject");
                     if (String.IsNullOrEmpty(objData))
                     {
                         // The private constructor leaves every property at its default, so IniData
@@ -62,6 +64,7 @@ namespace WaterHydropower
             this.DBVesion = "1.0.0.1";
             this.SemiISMahcine = true;
             this.UserManualFormula = false;
+            this.DecimalFormat = new ELREVEX.Calculate.DecimalFormat { PriceDecimals = 2, TotalDecimals = 2 };
         }
 
 
@@ -90,5 +93,10 @@ namespace WaterHydropower
         /// 自定义非声明式公式
         /// </summary> 
         public bool UserManualFormula { get; set; }
+
+        /// <summary>
+        /// 小数位数
+        /// </summary>
+        public ELREVEX.Calculate.DecimalFormat DecimalFormat { get; set; }
     }
 }

@@ -6,7 +6,7 @@ using ELREVEX.Core.Config;
 using ELREVEX.Templabe;
 using System;
 using System.Collections.Generic;
-using static Unit;
+using static ELREVEX.Unit;
 
 namespace ELREVEX.Templabe.TmpFetchFee
 {

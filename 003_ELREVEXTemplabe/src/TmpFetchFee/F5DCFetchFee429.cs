@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using ELREVEX.Control;
-using Unit;
+using static ELREVEX.Unit;
 
 namespace ELREVEX.Templabe.TmpFetchFee
 {

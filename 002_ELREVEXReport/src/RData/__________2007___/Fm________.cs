@@ -6,11 +6,12 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using ELREVEX.Control;
 using ELREVEX.DB;
-using Unit;
+using static ELREVEX.Unit;
 using ELREVEX.DB.WandH;
 using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 using DevExpress.XtraGrid.Views.Grid;
 using ELREVEX.Calculate;
+using Microsoft.EntityFrameworkCore;
 
 namespace ELREVEX.Report.RData.水利工程清单计价规范2007版报表
 {
@@ -37,7 +38,7 @@ namespace ELREVEX.Report.RData.水利工程清单计价规范2007版报表
             string strSql = "  select '人工' as Type,DetailCode,Name from ProjInventoryDFoundD where detailcode in (select UCode FROM   [projmanual]) ";
             strSql += " union select '材料' as Type,DetailCode,Name from ProjInventoryDFoundD where detailcode in (select UCode FROM   [ProjMaterial]) ";
             strSql += " union select '机械' as Type,DetailCode,Name  from ProjInventoryDFoundD where detailcode in (select UCode FROM   [ProjMachine]) ";
-            SQLiteHelper helper=new SQLiteHelper(WandH.Instance.I.WH.dbEntities.Database.Connection.ConnectionString);
+            SQLiteHelper helper=new SQLiteHelper(WandH.Instance.I.WH.dbEntities.Database.GetDbConnection().ConnectionString);
             DataTable table = helper.Select(strSql);
             // The Checked column is added after the query because the database has no such column;
             // the grid column defined above binds to it by the field name "Checked".

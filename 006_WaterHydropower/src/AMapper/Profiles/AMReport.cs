@@ -6,7 +6,7 @@ namespace WaterHydropower.AMapper.Profiles
 {
     public class AMReport : Profile
     {
-        protected override void Configure()
+        public AMReport()
         {
             // Both report entity types map in each direction through MidReport, so either can be
             // converted to the other through it.

@@ -6,7 +6,7 @@ namespace WaterHydropower.AMapper.Profiles
 {
     public class FormulaProfile : Profile
     {
-        protected override void Configure()
+        public FormulaProfile()
         {
             // The stored Formula becomes FormulaRes; Price always starts at 0 and isCal at false,
             // so every mapped formula begins uncalculated.
@@ -17,11 +17,11 @@ namespace WaterHydropower.AMapper.Profiles
             })
             .ForMember(dest => dest.Price, opt =>
             {
-                opt.UseValue(0m);
+                opt.MapFrom(src => 0m);
             })
             .ForMember(dest => dest.isCal, opt =>
             {
-                opt.UseValue(false);
+                opt.MapFrom(src => false);
             });
         }
     }

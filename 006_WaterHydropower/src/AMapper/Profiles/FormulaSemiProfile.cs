@@ -5,7 +5,7 @@ namespace WaterHydropower.AMapper.Profiles
 {
     public class FormulaSemiProfile : Profile
     {
-        protected override void Configure()
+        public FormulaSemiProfile()
         {
             // Same-type maps let AutoMapper copy a FeeFormula into a new instance, and the
             // template maps below do the same for template rows.
@@ -19,9 +19,9 @@ namespace WaterHydropower.AMapper.Profiles
                .ForMember(dest => dest.SubPrice, opt => opt.MapFrom(src => src.SubPrice))
                .ForMember(dest => dest.Amount, opt => opt.MapFrom(src => src.Amount))
                .ForMember(dest => dest.SubAmount, opt => opt.MapFrom(src => src.Amount))
-               .ForMember(dest => dest.Print, opt => opt.UseValue("打印"))
+               .ForMember(dest => dest.Print, opt => opt.MapFrom(src => "打印"))
                .ForMember(dest => dest.FetchFeeID, opt => opt.MapFrom(src => src.FetchFeeID))
-               .ForMember(dest => dest.IsFeeFormula, opt => opt.UseValue(false));
+               .ForMember(dest => dest.IsFeeFormula, opt => opt.MapFrom(src => false));
 
             CreateMap<ELREVEX.DB.WandH.ProjSemiFoundationDetail, ELREVEX.Calculate.FeeFormula>()
                 .ForMember(dest => dest.ID, opt => opt.MapFrom(src => src.ID.ToString()))
@@ -36,8 +36,8 @@ namespace WaterHydropower.AMapper.Profiles
                 .ForMember(dest => dest.ChangeFormula, opt => opt.MapFrom(src => src.ChangeFormula))
                 .ForMember(dest => dest.Formula, opt => opt.MapFrom(src => ELREVEX.Calculate.Instance.GetFqtJiShu(src.DetailCode)))
                 .ForMember(dest => dest.isFQT, opt => opt.MapFrom(src => ELREVEX.Calculate.Instance.IsFQT(src.DetailCode)))
-                .ForMember(dest => dest.IsFeeFormula, opt => opt.UseValue(false))
-                .ForMember(dest => dest.Print, opt => opt.UseValue("打印"))
+                .ForMember(dest => dest.IsFeeFormula, opt => opt.MapFrom(src => false))
+                .ForMember(dest => dest.Print, opt => opt.MapFrom(src => "打印"))
                 .ForMember(dest => dest.FreeBase, opt => opt.MapFrom(src => src.GljType));
 
             // Template fee rows are the only ones marked IsFeeFormula true; the template text goes
@@ -46,7 +46,7 @@ namespace WaterHydropower.AMapper.Profiles
                 .ForMember(dest => dest.ID, opt => opt.MapFrom(src => src.ID.ToString()))
                 .ForMember(dest => dest.PID, opt => opt.MapFrom(src => src.PID.ToString()))
                 .ForMember(dest => dest.FormulaRes, opt => opt.MapFrom(src => src.Formula))
-                .ForMember(dest => dest.IsFeeFormula, opt => opt.UseValue(true));
+                .ForMember(dest => dest.IsFeeFormula, opt => opt.MapFrom(src => true));
 
 
             CreateMap<ELREVEX.DB.WandH.ProjInventoryDFound, ELREVEX.Calculate.FeeFormula>()
@@ -58,8 +58,8 @@ namespace WaterHydropower.AMapper.Profiles
               .ForMember(dest => dest.Amount, opt => opt.MapFrom(src => src.Amount))
               .ForMember(dest => dest.SubAmount, opt => opt.MapFrom(src => src.Amount))
               .ForMember(dest => dest.FetchFeeID, opt => opt.MapFrom(src => src.FetchFeeID))
-                .ForMember(dest => dest.Print, opt => opt.UseValue("打印"))
-               .ForMember(dest => dest.IsFeeFormula, opt => opt.UseValue(false));
+                .ForMember(dest => dest.Print, opt => opt.MapFrom(src => "打印"))
+               .ForMember(dest => dest.IsFeeFormula, opt => opt.MapFrom(src => false));
 
             CreateMap<ELREVEX.DB.WandH.ProjInventoryDFoundD, ELREVEX.Calculate.FeeFormula>()
                 .ForMember(dest => dest.ID, opt => opt.MapFrom(src => src.ID.ToString()))
@@ -72,8 +72,8 @@ namespace WaterHydropower.AMapper.Profiles
                 .ForMember(dest => dest.ChangeFormula, opt => opt.MapFrom(src => src.ChangeFormula))
                 .ForMember(dest => dest.Formula, opt => opt.MapFrom(src => ELREVEX.Calculate.Instance.GetFqtJiShu(src.DetailCode)))
                 .ForMember(dest => dest.isFQT, opt => opt.MapFrom(src => ELREVEX.Calculate.Instance.IsFQT(src.DetailCode)))
-                .ForMember(dest => dest.IsFeeFormula, opt => opt.UseValue(false))
-                 .ForMember(dest => dest.Print, opt => opt.UseValue("打印"))
+                .ForMember(dest => dest.IsFeeFormula, opt => opt.MapFrom(src => false))
+                 .ForMember(dest => dest.Print, opt => opt.MapFrom(src => "打印"))
                 .ForMember(dest => dest.FreeBase, opt => opt.MapFrom(src => src.GljType));
 
             // Machine and assorted equipment rows set no ID, Print or Formula, so those members
@@ -88,7 +88,7 @@ namespace WaterHydropower.AMapper.Profiles
               .ForMember(dest => dest.Amount, opt => opt.MapFrom(src => src.FAmount))
               .ForMember(dest => dest.SubAmount, opt => opt.MapFrom(src => src.SubAmount))
               .ForMember(dest => dest.ChangeFormula, opt => opt.MapFrom(src => src.ChangeFormula))
-              .ForMember(dest => dest.IsFeeFormula, opt => opt.UseValue(false));
+              .ForMember(dest => dest.IsFeeFormula, opt => opt.MapFrom(src => false));
 
             CreateMap<ELREVEX.DB.WandH.ProjAssortDetail, ELREVEX.Calculate.FeeFormula>()
                .ForMember(dest => dest.Code, opt => opt.MapFrom(src => src.DetailCode.ToString()))
@@ -100,7 +100,7 @@ namespace WaterHydropower.AMapper.Profiles
                .ForMember(dest => dest.Amount, opt => opt.MapFrom(src => src.FAmount))
                .ForMember(dest => dest.SubAmount, opt => opt.MapFrom(src => src.SubAmount))
                .ForMember(dest => dest.ChangeFormula, opt => opt.MapFrom(src => src.ChangeFormula))
-               .ForMember(dest => dest.IsFeeFormula, opt => opt.UseValue(false));
+               .ForMember(dest => dest.IsFeeFormula, opt => opt.MapFrom(src => false));
 
             // For day work the price fields fill the quantity columns: Price becomes Amount and
             // FormatPrice becomes SubAmount, and every other member is matched by name.

@@ -8,14 +8,14 @@ namespace WaterHydropower.AMapper.Profiles
     public class FoundBToFoundU : Profile
     {
 
-        protected override void Configure()
+        public FoundBToFoundU()
         {
 
             //标准主机表
             CreateMap<ELREVEX.DB.FoundU.FQT, ELREVEX.DB.WandH.FQT>()
                 .ForMember(dest => dest.AllowDelete, opt =>
                 {
-                    opt.UseValue(false);
+                    opt.MapFrom(src => false);
                 });
             CreateMap<UMachine, ProjMachine>();
             //标准主机部件表
@@ -40,7 +40,7 @@ namespace WaterHydropower.AMapper.Profiles
                 })
                 .ForMember(dest => dest.ChangeFormula, opt =>
                 {
-                    opt.UseValue("*1");
+                    opt.MapFrom(src => "*1");
                 });
             //标准构件表
             CreateMap<UAssort, ProjAssort>();
@@ -61,7 +61,7 @@ namespace WaterHydropower.AMapper.Profiles
                })
                .ForMember(dest => dest.ChangeFormula, opt =>
                {
-                   opt.UseValue("*1");
+                   opt.MapFrom(src => "*1");
                })
                .ForMember(dest => dest.AssortCode, opt =>
                {
