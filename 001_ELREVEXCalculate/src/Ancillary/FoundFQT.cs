@@ -42,8 +42,9 @@ namespace ELREVEX.Calculate.Ancillary
         public string Unit { get; set; }
         public decimal Price { get; set; }
         /// <summary>
-        /// 计算基数
+        /// 计算基数（由 FoundFQT.Add 给出，不从人材机映射）
         /// </summary>
-        public string JiShu { get; set; }
+        [Newtonsoft.Json.JsonProperty]
+        internal string JiShu { get; set; }
     }
 }
