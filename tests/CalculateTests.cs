@@ -39,11 +39,14 @@ insert into ProjInventoryDFoundD (ID, PCode, DetailCode, Name, Unit, Price, Limi
         {
             PBase pb = TestProject.Open(Priced);
             string message = null;
+            var views = new List<CalculateView>();
             System.EventHandler<string> onPrice = (s, m) => message = m;
             CalculateProjInventory.OnUpdatePojectPrice += onPrice;
             try
             {
-                new CalculateProjInventory().CALL();
+                var calc = new CalculateProjInventory();
+                calc.OnCalculateEnd += (s, v) => views.Add(v);
+                calc.CALL();
             }
             finally
             {
@@ -54,6 +57,7 @@ insert into ProjInventoryDFoundD (ID, PCode, DetailCode, Name, Unit, Price, Limi
             var a1 = db.ProjInventoryDetail.Single(m => m.Code == "A1");
             // 直接费 10,700, 间接费 500, 利润 784, 材料补差 850, 税金 3 % of 12,834 = 385.02: 13,219.02 per 100m3.
             Assert.Equal(13219.02m, db.ProjInventoryDFound.Single().Price);
+            Assert.Equal(13219.02m, views.Single().SplitView.Single().SubPrice);
             Assert.Equal(132.19m, a1.Price);
             Assert.Equal(1321.90m, a1.Total);
             Assert.Equal(20m, a1.DriveTotal);

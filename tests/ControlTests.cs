@@ -20,7 +20,7 @@ namespace ELREVEX.Tests
         /// <summary>
         /// A user's click on a data cell of a grid (row and visible column index).
         /// </summary>
-        public static void ClickCell(GridControl grid, int column, int row)
+        internal static void ClickCell(GridControl grid, int column, int row)
         {
             var dgv = grid.Controls.OfType<DataGridView>().Single();
             typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.Instance | BindingFlags.NonPublic)

@@ -99,6 +99,7 @@ namespace ELREVEX.Calculate
                     // default setting.
                     pProjInventoryDetail.Total = ObjProjectInfoEx.I.DecimalFormat.Convert(pProjInventoryDetail.Price * pProjInventoryDetail.Amount, DecimalFormat.UsedDecimals.TotalDecimals);
                     pProjInventoryDetail.DriveTotal = pProjInventoryDetail.DrivePrice * pProjInventoryDetail.Amount;
+                    if (OnCalculateEnd != null) OnCalculateEnd(this, v);
                 }
                 // The parent roll-up runs after the item's own Total is set. It also runs for
                 // items that were not priced, so their current Total still reaches the parents.
