@@ -72,14 +72,21 @@ namespace ELREVEX.Calculate
             return number == "" ? 1 : decimal.Parse(number, CultureInfo.InvariantCulture);
         }
 
+        /// <summary>
+        /// 是否工器具摊销：编码在打开工程的 FQT 表中
+        /// </summary>
         public static bool IsFQT(string DetailCode)
         {
-            return ELREVEX.Unit.GetRowMMMSA(DetailCode) == ELREVEX.Unit.MMMSA.工器具摊销;
+            return new QueryFQT(ELREVEX.WandH.Instance.I.WH).IsFQT(DetailCode);
         }
 
+        /// <summary>
+        /// 工器具摊销的计算基数，其余编码为空串
+        /// </summary>
         public static string GetFqtJiShu(string DetailCode)
         {
-            return IsFQT(DetailCode) ? new QueryFQT(ELREVEX.WandH.Instance.I.WH).GetFqtJiShu(DetailCode) : "";
+            QueryFQT query = new QueryFQT(ELREVEX.WandH.Instance.I.WH);
+            return query.IsFQT(DetailCode) ? query.GetFqtJiShu(DetailCode) : "";
         }
     }
 }

@@ -13,7 +13,6 @@ namespace ELREVEX.DB
         /// </summary>
         public static void ChangeCaption(this DataTable table, Dictionary<string, string> captions)
         {
-            if (table == null || captions == null) return;
             foreach (KeyValuePair<string, string> item in captions)
             {
                 if (table.Columns.Contains(item.Key))
