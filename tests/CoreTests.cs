@@ -1,9 +1,8 @@
 using ELREVEX.Core;
 using log4net;
-using log4net.Appender;
-using log4net.Core;
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
 using Xunit;
 
@@ -13,40 +12,50 @@ namespace ELREVEX.Tests
 {
     public class CoreTests
     {
-        private static MemoryAppender Capture()
+        private static void ShowThreeMessages()
         {
-            LogHelper.WriteInfo("测试开始");
-            var mem = new MemoryAppender();
-            ((log4net.Repository.Hierarchy.Hierarchy)LogManager.GetRepository()).Root.AddAppender(mem);
-            return mem;
+            EventBase.ShowMessageM(new CoreTests(), "提示一");
+            EventBase.ShowMessageE(null, "错误二");
+            EventBase.ShowMessageE(new CoreTests(), "异常一", new InvalidOperationException("爆"));
         }
 
         [Fact]
         public void ShownMessagesAreRaisedLoggedAndKept()
         {
-            MemoryAppender mem = Capture();
             var raised = new List<EventMessage>();
             EventHandler<EventMessage> handler = (s, e) => raised.Add(e);
             EventBase.ShowMessage += handler;
             try
             {
-                EventBase.ShowMessageM(this, "完成");
-                EventBase.ShowMessageE(null, "失败");
-                EventBase.ShowMessageE(this, "异常", new InvalidOperationException("x"));
+                ShowThreeMessages();
             }
             finally
             {
                 EventBase.ShowMessage -= handler;
             }
             Assert.Equal(new[] { MessageType.Message, MessageType.Error, MessageType.Error }, raised.Select(m => m.Type).ToArray());
-            Assert.Contains(EventMessage.Source, m => m.Message == "完成");
-            Assert.Contains(EventMessage.Source, m => m.Message == "失败");
-            Assert.DoesNotContain(EventMessage.Source, m => m.Message == "异常");
-            LoggingEvent[] events = mem.GetEvents();
-            Assert.Equal(Level.Fatal, events.Single(m => m.RenderedMessage == "完成").Level);
-            LoggingEvent error = events.Single(m => m.RenderedMessage == "异常");
-            Assert.Equal(Level.Error, error.Level);
-            Assert.IsType<InvalidOperationException>(error.ExceptionObject);
+            Assert.Contains(EventMessage.Source, m => m.Message == "提示一");
+            Assert.Contains(EventMessage.Source, m => m.Message == "错误二");
+            Assert.DoesNotContain(EventMessage.Source, m => m.Message == "异常一");
+
+            // In a fresh domain EventBase is the first to log; this domain lets go of the file first.
+            string file = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Log", "ELREVEX.log");
+            LogManager.GetRepository(typeof(LogHelper).Assembly).ResetConfiguration();
+            File.Delete(file);
+            AppDomain domain = AppDomain.CreateDomain("log", null, AppDomain.CurrentDomain.SetupInformation);
+            try
+            {
+                domain.DoCallBack(ShowThreeMessages);
+            }
+            finally
+            {
+                AppDomain.Unload(domain);
+            }
+            string[] lines = File.ReadAllLines(file);
+            Assert.Contains(lines, l => l.EndsWith(" FATAL ELREVEX.Tests.CoreTests - 提示一"));
+            Assert.Contains(lines, l => l.EndsWith(" FATAL  - 错误二"));
+            int error = Array.FindIndex(lines, l => l.EndsWith(" ERROR ELREVEX.Tests.CoreTests - 异常一"));
+            Assert.StartsWith("System.InvalidOperationException: 爆", lines[error + 1]);
         }
 
         [Fact]

@@ -2,8 +2,12 @@ using log4net;
 using log4net.Appender;
 using log4net.Config;
 using log4net.Layout;
+using log4net.Repository;
 using System;
 using System.IO;
+using System.Reflection;
+
+[assembly: ELREVEX.Core.LogHelper.FileConfigurator]
 
 namespace ELREVEX.Core
 {
@@ -12,11 +16,19 @@ namespace ELREVEX.Core
     /// </summary>
     public class LogHelper
     {
-        private static readonly ILog log;
+        private static readonly ILog log = LogManager.GetLogger(typeof(LogHelper));
 
-        static LogHelper()
+        /// <summary>
+        /// 本程序集的日志配置：log4net 在本程序集首次取日志器时应用
+        /// </summary>
+        [AttributeUsage(AttributeTargets.Assembly)]
+        public class FileConfigurator : ConfiguratorAttribute
         {
-            if (!LogManager.GetRepository().Configured)
+            public FileConfigurator() : base(0)
+            {
+            }
+
+            public override void Configure(Assembly sourceAssembly, ILoggerRepository targetRepository)
             {
                 var layout = new PatternLayout("%date %-5level %logger - %message%newline%exception");
                 layout.ActivateOptions();
@@ -27,9 +39,8 @@ namespace ELREVEX.Core
                     Layout = layout
                 };
                 appender.ActivateOptions();
-                BasicConfigurator.Configure(appender);
+                BasicConfigurator.Configure(targetRepository, appender);
             }
-            log = LogManager.GetLogger(typeof(LogHelper));
         }
 
         public static void WriteInfo(string info)

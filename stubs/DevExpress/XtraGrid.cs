@@ -29,7 +29,6 @@ namespace DevExpress.XtraGrid
 
         private readonly DataGridView grid = new DataGridView();
         private readonly List<BaseView> viewCollection = new List<BaseView>();
-        private readonly RepositoryItemCollection repositoryItems = new RepositoryItemCollection();
         private BaseView mainView;
         private object dataSource;
         private bool initializing;
@@ -52,11 +51,6 @@ namespace DevExpress.XtraGrid
         public List<BaseView> ViewCollection
         {
             get { return viewCollection; }
-        }
-
-        public RepositoryItemCollection RepositoryItems
-        {
-            get { return repositoryItems; }
         }
 
         // Setting a view makes it the one shown; it joins ViewCollection unless already there.
@@ -731,20 +725,10 @@ namespace DevExpress.XtraGrid.Views.Grid
 
 namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 {
-    // What a click hit: a data cell when both the row and the column are known.
+    // What a click hit: the row and the column.
     public class GridHitInfo
     {
-        public GridHitInfo()
-        {
-            RowHandle = GridControl.InvalidRowHandle;
-        }
-
         public int RowHandle { get; set; }
         public GridColumn Column { get; set; }
-
-        public bool InRowCell
-        {
-            get { return RowHandle >= 0 && Column != null; }
-        }
     }
 }

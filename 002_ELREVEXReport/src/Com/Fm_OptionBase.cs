@@ -7,9 +7,5 @@ namespace ELREVEX.Report.Com
     /// </summary>
     public class Fm_OptionBase : Form
     {
-        public Fm_OptionBase()
-        {
-            StartPosition = FormStartPosition.CenterParent;
-        }
     }
 }
