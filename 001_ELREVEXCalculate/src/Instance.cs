@@ -85,8 +85,8 @@ namespace ELREVEX.Calculate
         /// </summary>
         public static string GetFqtJiShu(string DetailCode)
         {
-            QueryFQT query = new QueryFQT(ELREVEX.WandH.Instance.I.WH);
-            return query.IsFQT(DetailCode) ? query.GetFqtJiShu(DetailCode) : "";
+            FQT fqt = PBase.DBEntities.FQT.FirstOrDefault(m => m.UCode == DetailCode);
+            return fqt == null ? "" : fqt.JiShu;
         }
     }
 }
