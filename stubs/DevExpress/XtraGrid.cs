@@ -371,15 +371,26 @@ namespace DevExpress.XtraGrid.Views.Grid
     }
 
     // Options that change what the hosted grid shows tell the view.
-    public class GridOptionsView
+    public abstract class GridOptionsBase
+    {
+        internal Action Changed;
+
+        protected void Notify()
+        {
+            if (Changed != null)
+            {
+                Changed();
+            }
+        }
+    }
+
+    public class GridOptionsView : GridOptionsBase
     {
         private bool columnAutoWidth = true;
         private bool showColumnHeaders = true;
         private bool showIndicator = true;
         private DefaultBoolean showHorizontalLines = DefaultBoolean.Default;
         private DefaultBoolean showVerticalLines = DefaultBoolean.Default;
-
-        internal Action Changed;
 
         public GridOptionsView()
         {
@@ -418,22 +429,12 @@ namespace DevExpress.XtraGrid.Views.Grid
             get { return showVerticalLines; }
             set { showVerticalLines = value; Notify(); }
         }
-
-        private void Notify()
-        {
-            if (Changed != null)
-            {
-                Changed();
-            }
-        }
     }
 
-    public class GridOptionsSelection
+    public class GridOptionsSelection : GridOptionsBase
     {
         private bool multiSelect;
         private GridMultiSelectMode multiSelectMode;
-
-        internal Action Changed;
 
         public bool MultiSelect
         {
@@ -445,14 +446,6 @@ namespace DevExpress.XtraGrid.Views.Grid
         {
             get { return multiSelectMode; }
             set { multiSelectMode = value; Notify(); }
-        }
-
-        private void Notify()
-        {
-            if (Changed != null)
-            {
-                Changed();
-            }
         }
     }
 
