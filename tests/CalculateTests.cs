@@ -17,8 +17,8 @@ insert into FQT values ('JX999', '1+4', 0);
 insert into ProjManual values ('RG001', '中级工');
 insert into ProjMaterial values ('CL001', '水泥');
 insert into ProjMachine values ('JX001', '搅拌机');
-insert into ProjInventory (ID, Name, Type) values (1, '建筑工程', '建筑工程'), (2, '独立费', '独立费'), (3, '合计', '建筑工程');
-update ProjInventory set Formula = '建筑工程+独立费' where ID = 3;
+insert into ProjInventory (ID, Name, Type) values (1, '建筑工程', '建筑工程'), (2, '建筑工程独立费', '独立费'), (3, '合计', '建筑工程');
+update ProjInventory set Formula = '建筑工程+建筑工程独立费' where ID = 3;
 insert into ProjInventoryDetail (Code, ProjInventoryID, PCode, Name, Unit, Amount, DrivePrice, FetchFeeID, ODR) values
  ('A', 1, null, '土方', '', 1, 0, null, 1),
  ('A1', 1, 'A', '开挖', 'm3', 10, 2, 3, 2),
@@ -235,7 +235,8 @@ insert into ProjInventoryDFoundD (ID, PCode, DetailCode, Name, Unit, Price, Limi
             PBase pb = TestProject.Open(@"
 insert into ProjInventory (ID, Name, Type) values (1, '建筑工程', '建筑工程');
 insert into ProjInventoryDetail (Code, ProjInventoryID, PCode, Name, Unit, Amount, Price, Total, DrivePrice) values
- ('P', 1, null, '上级', '', 1, 0, 0, 0), ('P1', 1, 'P', '下级', '10m3', 2, 4, 8, 1), ('R', 1, null, '引用', 'm3', 3, 0, 0, 0);
+ ('P', 1, null, '上级', '', 1, 0, 0, 0), ('P1', 1, 'P', '下级', '10m3', 2, 4, 8, 1),
+ ('Q', 1, null, '引用上级', '', 1, 0, 0, 0), ('R', 1, 'Q', '引用', 'm3', 3, 0, 0, 0);
 update ProjInventoryDetail set Reference = 'P1' where Code = 'R';
 ");
             ProjInventory inventory = pb.DbEntities.ProjInventory.Single();
@@ -248,11 +249,13 @@ update ProjInventoryDetail set Reference = 'P1' where Code = 'R';
             Assert.Equal(120m, d["P"].Total);
             Assert.Equal(6m, d["R"].Price);
             Assert.Equal(18m, d["R"].Total);
+            Assert.Equal(18m, d["Q"].Total);
             Assert.Equal(138m, new PBase().DbEntities.ProjInventory.Single().Price);
 
             p1.Price = 70;
             new CalculateProjInventory(pb).CalculateReference(inventory);
             Assert.Equal(7m, inventory.ProjInventoryDetail.Single(m => m.Code == "R").Price);
+            Assert.Equal(21m, inventory.ProjInventoryDetail.Single(m => m.Code == "Q").Total);
         }
     }
 }

@@ -29,12 +29,15 @@ insert into ProjInventoryDFoundD (ID, PCode, DetailCode, Name, Unit, Price, FAmo
         [Fact]
         public void ReportDataHoldsItemsChosenMaterialsAndProjectInfo()
         {
-            TestProject.Open(Project);
+            // A second norm of A1 stores the same cement under a longer name: 0.5 × 10 × 2 + 0.2 × 10 × 1.
+            TestProject.Open(Project + @"
+insert into ProjInventoryDFound (Code, PCode, Name, Unit, Amount, ODR) values ('A1-2', 'A1', '拌和', 'm3', 1, 2);
+insert into ProjInventoryDFoundD (ID, PCode, DetailCode, Name, Unit, Price, FAmount, SubAmount, GljType) values (5, 'A1-2', 'CL001', '水泥 42.5', 't', 50, 0.2, 0.2, 2);");
             DataSet ds = new ReportData1().GetBindingSource(new Dictionary<string, string> { { "CL001", "水泥" } });
             DataTable items = ds.Tables["主要材料需用量"];
             Assert.Equal("项目名称", items.Columns["Name"].Caption);
             DataRow a1 = items.Select("Code = 'A1'").Single();
-            Assert.Equal(10m, decimal.Parse(a1["需用量_水泥数量"].ToString()));
+            Assert.Equal(12m, decimal.Parse(a1["需用量_水泥数量"].ToString()));
             Assert.Equal("0", a1["需用量_水泥单耗"].ToString());
             Assert.Equal(System.DBNull.Value, items.Select("Code = 'A2'").Single()["需用量_水泥数量"]);
 

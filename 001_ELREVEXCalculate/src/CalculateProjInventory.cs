@@ -216,13 +216,13 @@ namespace ELREVEX.Calculate
             if (!string.IsNullOrEmpty(Inventory.Formula))
             {
                 string str = Inventory.Formula;
-                foreach (var item in FormulaEx.SplitF(str))
+                foreach (var item in FormulaEx.SplitF(str).OrderByDescending(m => m.Length))
                 {
                     var subinventory = this.PBase.DbEntities.ProjInventory.Where(m => m.Name == item.ToString()).FirstOrDefault();
                     // A referenced inventory is priced recursively and its SubPrice text is
                     // substituted into the formula. The same inventory may be evaluated more than
-                    // once per pass. Because this is plain text replacement, a name that is a
-                    // substring of another token is also replaced.
+                    // once per pass. Longer tokens are replaced first, so a name that is a
+                    // substring of another token does not rewrite part of it.
                     if (subinventory != null) str = str.Replace(item.ToString(), GetProjInventorySubPrice(subinventory));
                     else
                     {
@@ -257,6 +257,7 @@ namespace ELREVEX.Calculate
                     refs.Price = ObjProjectInfoEx.I.DecimalFormat.Convert(Instance.CalculatePUnit(detail.Price,detail.Unit));
                     refs.Total = ObjProjectInfoEx.I.DecimalFormat.Convert(refs.Price * refs.Amount, DecimalFormat.UsedDecimals.TotalDecimals);
                     refs.DriveTotal = refs.DrivePrice * refs.Amount;
+                    CalculateParent(ProjInventory, refs);
                 });
             });
         }
@@ -264,13 +265,14 @@ namespace ELREVEX.Calculate
         public void CalculateReference(ProjInventory ProjInventory, ProjInventoryDetail detail)
         {
             string[] refcode = ProjInventory.ProjInventoryDetail.Where(m => !string.IsNullOrEmpty(m.Reference)).Select(m => m.Reference).Distinct().ToArray();
-            // Only items that reference this item's Code are updated. The refcode array built
-            // above is not used in this overload.
+            // Only items that reference this item's Code are updated, and their parents re-summed.
+            // The refcode array built above is not used in this overload.
             ProjInventory.ProjInventoryDetail.Where(m => m.Reference == detail.Code).ToList().ForEach(refs =>
             {
                 refs.Price = ObjProjectInfoEx.I.DecimalFormat.Convert(Instance.CalculatePUnit(detail.Price,detail.Unit));
                 refs.Total = ObjProjectInfoEx.I.DecimalFormat.Convert(refs.Price * refs.Amount, DecimalFormat.UsedDecimals.TotalDecimals);
                 refs.DriveTotal = refs.DrivePrice * refs.Amount;
+                CalculateParent(ProjInventory, refs);
             });
         }
     }

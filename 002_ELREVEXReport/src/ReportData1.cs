@@ -55,9 +55,10 @@ namespace ELREVEX.Report
             if (Columns != null && Columns.Count>0)
             {
                 Columns.ToList().ForEach(m=> {
-                    // Each chosen material gets a pair of columns named from its value. Two keys
-                    // sharing the same value throw DuplicateNameException. No DataType is set, so
-                    // the columns default to string and the computed decimals are stored as text.
+                    // Each chosen material gets a pair of columns named from its value. Keys
+                    // sharing the same value share one pair. No DataType is set, so the columns
+                    // default to string and the computed decimals are stored as text.
+                    if (dt1.Columns.Contains("需用量_" + m.Value + "数量")) return;
                     dt1.Columns.Add(new DataColumn() { Caption = "需用量_" + m.Value + "数量", ColumnName = "需用量_" + m.Value + "数量" });
                     dt1.Columns.Add(new DataColumn() { Caption = "需用量_" + m.Value + "单耗", ColumnName = "需用量_" + m.Value + "单耗" });
                 });
@@ -69,13 +70,14 @@ namespace ELREVEX.Report
                         // chosen material codes.
                         PBase.dbEntities.ProjInventoryDFoundD.Where(m => m.PCode == found.Code && codes.Contains(m.DetailCode)).ToList().ForEach(ddd=> {
                             // Quantity is the norm's SubAmount times the item's Amount times the
-                            // norm's Amount. For example, 0.5 × 100 × 2 = 100. The target column
-                            // is found by ddd.Name, so that name must equal one of the Columns
-                            // values, or the row indexer throws. Amount must parse as a decimal.
-                            // An empty or null Amount throws FormatException.
-                            dt1row["需用量_" + ddd.Name + "数量"] = ddd.SubAmount * decimal.Parse(dt1row["Amount"].ToString()) * found.Amount;
+                            // norm's Amount, added up over the item's norms and rows. For example,
+                            // 0.5 × 100 × 2 = 100. The target column is found by the name chosen
+                            // for ddd.DetailCode. Amount must parse as a decimal. An empty or null
+                            // Amount throws FormatException.
+                            string column = "需用量_" + Columns[ddd.DetailCode];
+                            dt1row[column + "数量"] = (dt1row[column + "数量"] == DBNull.Value ? 0 : decimal.Parse(dt1row[column + "数量"].ToString())) + ddd.SubAmount * decimal.Parse(dt1row["Amount"].ToString()) * found.Amount;
                             // Unit consumption is always written as 0 for every matched detail.
-                            dt1row["需用量_" + ddd.Name + "单耗"] = 0;
+                            dt1row[column + "单耗"] = 0;
                         });
                     });
 

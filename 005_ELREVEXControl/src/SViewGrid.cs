@@ -14,9 +14,8 @@ namespace ELREVEX.Control
         public SViewGrid(DevExpress.XtraGrid.GridControl pGridControl)
             : base(pGridControl)
         {
-            // The view is added to the control's view collection here, and IniView adds it once
-            // more, so a view built with this constructor is added twice when IniView is also
-            // called.
+            // The view is added to the control's view collection here; IniView then leaves it
+            // there once.
             base.GridControl = pGridControl;
             pGridControl.ViewCollection.Add(this);
         }
@@ -26,7 +25,7 @@ namespace ELREVEX.Control
             OptionsView.ShowGroupPanel = false;
             OptionsBehavior.EditorShowMode = DevExpress.Utils.EditorShowMode.MouseDownFocused;
             OptionsView.ColumnAutoWidth = false;
-            GridControl.ViewCollection.Add(this);
+            if (!GridControl.ViewCollection.Contains(this)) GridControl.ViewCollection.Add(this);
         }
         /// <summary>
         /// The row object under the focused row handle; with no focused row there is no row object.

@@ -78,8 +78,8 @@ namespace ELREVEX.Report.RData.水利工程清单计价规范2007版报表
                     string columnname = uC_Grid1.DefaultView.GetRowCellValue(i, "Name").ToString();
                     string columncode = uC_Grid1.DefaultView.GetRowCellValue(i, "DetailCode").ToString();
                     // Columns is keyed by DetailCode, so a code that appears on two ticked rows
-                    // (for example under two types) makes Add throw.
-                    Columns.Add(columncode, columnname);
+                    // (for example under two types) keeps the name of the last one.
+                    Columns[columncode] = columnname;
                 }
             }
             // The dialog closes with OK only when at least one row is ticked; with nothing ticked,
