@@ -1,5 +1,5 @@
--- A small sample project, on top of 007_ELREVEXDB/schema.sql:
---   cat 007_ELREVEXDB/schema.sql example/sample.sql | sqlite3 example/sample.db
+-- A small sample project, on top of src/ELREVEX/DB/schema.sql:
+--   cat src/ELREVEX/DB/schema.sql example/sample.sql | sqlite3 example/sample.db
 insert into ProProject (ID, ProjectName, ProjectCode, ConstructionCompany, DesignCompany, Editor, EstablishmentDate)
 values (1, '某灌区渠道整治工程', 'GQ-2026-01', '某县水利局', '某水利设计院', '张工', '2026-12-01');
 
