@@ -106,10 +106,6 @@ namespace ELREVEX.Templabe.TmpFetchFee
                 new KeyName { Key = "0", Name = "[输入值]" }
             };
 
-            // ColumnsFetchFee and FeeFormulas hold only the entries added after this point.
-            ColumnsFetchFee = new List<ColumnInfo>();
-            FeeFormulas = new List<FeeFormula>();
-
             // This is the grid layout for the Fee list. Each FileName is the name of a Fee
             // property, so renaming a property also means renaming its entry here. ID, CanEdit and
             // ODR stay in the layout while hidden, so their values remain attached to each row.
