@@ -39,7 +39,7 @@ namespace WaterHydropower
                     {
                         // A saved JSON string takes precedence and IniData is not run, so
                         // properties absent from the JSON keep their type defaults.
-                        _Instince = JSON.Convert<ObjProjectInfoEx>(objData.ToString());
+                        _Instince = JSON.Convert<ObjProjectInfoEx>(objData);
                     }
 
                 }
@@ -51,8 +51,8 @@ namespace WaterHydropower
         {
             // Serializes the cached instance, loading it first if needed; the pb argument is not
             // used.
-            PCore.CurrentProProject.ObjProjectInfo = JSON.Convert((object)I);
-            ((DBase)Instance.I.WH).Save();
+            PCore.CurrentProProject.ObjProjectInfo = JSON.Convert(I);
+            Instance.I.WH.Save();
         }
 
         private ObjProjectInfoEx()

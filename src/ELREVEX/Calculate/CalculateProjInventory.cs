@@ -81,7 +81,7 @@ namespace ELREVEX.Calculate
                     this.CalculatteFoundDetail(pProjInventoryDetail, v);
                     v.CopyFoundAndDetail(pProjInventoryDetail);
                     var Decompositions = v.GetSplitView();
-                    var RemovedWastageDecompositions = v.GetUnionView();
+                    v.GetUnionView();
                     pProjInventoryDetail.CalculateView = ELREVEX.Core.JSON.Convert(v);
                     Decompositions.ForEach(view =>
                     {
@@ -120,7 +120,7 @@ namespace ELREVEX.Calculate
             try
             {
                 pProjInventoryDetail.Total = ObjProjectInfoEx.I.DecimalFormat.Convert(pProjInventoryDetail.Price * pProjInventoryDetail.Amount, DecimalFormat.UsedDecimals.TotalDecimals);
-                pProjInventoryDetail.DriveTotal = pProjInventoryDetail.DrivePrice * pProjInventoryDetail.Amount; ;
+                pProjInventoryDetail.DriveTotal = pProjInventoryDetail.DrivePrice * pProjInventoryDetail.Amount;
                 CalculateParent(ProjInventory, pProjInventoryDetail);
                 CalculateReference(ProjInventory, pProjInventoryDetail);
                 if (NeedSub) GetProjInventorySubPrice();
@@ -136,7 +136,7 @@ namespace ELREVEX.Calculate
         {
             pProjInventoryDetail.ProjInventoryDFound.ToList().ForEach(found =>
                         {
-                            Ancillary.FoundFQT Efound = new Ancillary.FoundFQT();
+                            Ancillary.FoundFQT foundFQT = new Ancillary.FoundFQT();
                             List<ProjInventoryDFoundD> childlist = found.ProjInventoryDFoundD.ToList();
                             childlist.ForEach(foundd =>
                             {
@@ -146,7 +146,7 @@ namespace ELREVEX.Calculate
                                 if (v.QueryFQT.IsFQT(foundd.DetailCode))
                                 {
                                     foundd.SubPrice = 0;
-                                    Efound.Add(AutoMapper.Mapper.Map<Ancillary.FQTDetail>(foundd), v.QueryFQT.GetFqtJiShu(foundd.DetailCode));
+                                    foundFQT.Add(AutoMapper.Mapper.Map<Ancillary.FQTDetail>(foundd), v.QueryFQT.GetFqtJiShu(foundd.DetailCode));
                                     return;
                                 }
                                 else
@@ -155,10 +155,10 @@ namespace ELREVEX.Calculate
                                     foundd.SubPrice = Instance.GetSubPrice(foundd.Price, foundd.SubAmount, foundd.Unit);
                                 }
                             });
-                            Efound.CalculateFQTPrice(childlist);
-                            v.FoundFQTs.Add(Efound);                            
-                            found.Expand = ELREVEX.Core.JSON.Convert(Efound);
-                            Efound.FQTDetails.ForEach(fqt =>
+                            foundFQT.CalculateFQTPrice(childlist);
+                            v.FoundFQTs.Add(foundFQT);                            
+                            found.Expand = ELREVEX.Core.JSON.Convert(foundFQT);
+                            foundFQT.FQTDetails.ForEach(fqt =>
                             {
                                 // Single() requires exactly one component with each FQT ID,
                                 // otherwise it throws.
@@ -218,19 +218,19 @@ namespace ELREVEX.Calculate
                 string str = Inventory.Formula;
                 foreach (var item in FormulaEx.SplitF(str).OrderByDescending(m => m.Length))
                 {
-                    var subinventory = this.PBase.DbEntities.ProjInventory.Where(m => m.Name == item.ToString()).FirstOrDefault();
+                    var subinventory = this.PBase.DbEntities.ProjInventory.Where(m => m.Name == item).FirstOrDefault();
                     // A referenced inventory is priced recursively and its SubPrice text is
                     // substituted into the formula. The same inventory may be evaluated more than
                     // once per pass. Longer tokens are replaced first, so a name that is a
                     // substring of another token does not rewrite part of it.
-                    if (subinventory != null) str = str.Replace(item.ToString(), GetProjInventorySubPrice(subinventory));
+                    if (subinventory != null) str = str.Replace(item, GetProjInventorySubPrice(subinventory));
                     else
                     {
                         decimal d;
                         // A token that names no inventory and does not parse as a number is
                         // replaced by 0. For example "A+x" with A=100 becomes "100+0".
-                        decimal.TryParse(item.ToString(), out d);
-                        str = str.Replace(item.ToString(), d.ToString());
+                        decimal.TryParse(item, out d);
+                        str = str.Replace(item, d.ToString());
                     }
                 }
                 Inventory.SubPrice = new DynamicExpresso.Interpreter().Eval<decimal>(str);
@@ -264,9 +264,7 @@ namespace ELREVEX.Calculate
 
         public void CalculateReference(ProjInventory ProjInventory, ProjInventoryDetail detail)
         {
-            string[] refcode = ProjInventory.ProjInventoryDetail.Where(m => !string.IsNullOrEmpty(m.Reference)).Select(m => m.Reference).Distinct().ToArray();
             // Only items that reference this item's Code are updated, and their parents re-summed.
-            // The refcode array built above is not used in this overload.
             ProjInventory.ProjInventoryDetail.Where(m => m.Reference == detail.Code).ToList().ForEach(refs =>
             {
                 refs.Price = ObjProjectInfoEx.I.DecimalFormat.Convert(Instance.CalculatePUnit(detail.Price,detail.Unit));

@@ -27,44 +27,44 @@ namespace ELREVEX.Control
         {
 
             DevExpress.XtraGrid.GridFormatRule gGridFormatRule = new DevExpress.XtraGrid.GridFormatRule();//第一步：创建一个GridFormatRule
-            DevExpress.XtraEditors.FormatConditionRuleValue formatConditionRuleValue1 = new DevExpress.XtraEditors.FormatConditionRuleValue();//第二步：创建自定义格式规则。
+            DevExpress.XtraEditors.FormatConditionRuleValue formatConditionRuleValue = new DevExpress.XtraEditors.FormatConditionRuleValue();//第二步：创建自定义格式规则。
 
             // The column is looked up by field name; a name not in the view gives no column and
             // the rule is not tied to one.
             gGridFormatRule.Column = gGridView.Columns[Column];
-            formatConditionRuleValue1.PredefinedName = "Red Bold Text";//设置格式
+            formatConditionRuleValue.PredefinedName = "Red Bold Text";//设置格式
 
             // With the Expression condition the rule applies wherever the expression is true, so
             // Value1 does not decide which rows are highlighted.
-            formatConditionRuleValue1.Condition = DevExpress.XtraEditors.FormatCondition.Expression;
-            formatConditionRuleValue1.Expression = Expression;
-            formatConditionRuleValue1.Value1 = 0.2;
-            gGridFormatRule.Rule = formatConditionRuleValue1;
+            formatConditionRuleValue.Condition = DevExpress.XtraEditors.FormatCondition.Expression;
+            formatConditionRuleValue.Expression = Expression;
+            formatConditionRuleValue.Value1 = 0.2;
+            gGridFormatRule.Rule = formatConditionRuleValue;
             //first insert a gridFormatRule to the grid's collection
             gGridView.FormatRules.Add(gGridFormatRule);
         }
         public static void AddTreeViewFormatRules(string RulesName, TreeList TreeList, string Column, System.Drawing.FontStyle fs, string Expression)
         {
 
-            DevExpress.XtraEditors.FormatConditionRuleValue formatConditionRuleValue1 = null;
+            DevExpress.XtraEditors.FormatConditionRuleValue formatConditionRuleValue = null;
             // Rules are keyed by name: a second call with the same name only replaces the
             // expression, and the font style and column from the first call stay.
             if (TreeList.FormatRules.ToList().Exists(m => m.Name == RulesName))
             {
-                formatConditionRuleValue1 = TreeList.FormatRules.Where(m => m.Name == RulesName).First().Rule as DevExpress.XtraEditors.FormatConditionRuleValue;
+                formatConditionRuleValue = TreeList.FormatRules.Where(m => m.Name == RulesName).First().Rule as DevExpress.XtraEditors.FormatConditionRuleValue;
             }
             else
             {
-                formatConditionRuleValue1 = new DevExpress.XtraEditors.FormatConditionRuleValue();
-                formatConditionRuleValue1.Appearance.FontStyleDelta = fs;
-                formatConditionRuleValue1.Condition = DevExpress.XtraEditors.FormatCondition.Expression;
-                TreeListFormatRule treeListFormatRule1 = new TreeListFormatRule();
-                treeListFormatRule1.Name = RulesName;
-                treeListFormatRule1.Rule = formatConditionRuleValue1;
-                treeListFormatRule1.Column = TreeList.Columns[Column];
-                TreeList.FormatRules.Add(treeListFormatRule1);
+                formatConditionRuleValue = new DevExpress.XtraEditors.FormatConditionRuleValue();
+                formatConditionRuleValue.Appearance.FontStyleDelta = fs;
+                formatConditionRuleValue.Condition = DevExpress.XtraEditors.FormatCondition.Expression;
+                TreeListFormatRule treeListFormatRule = new TreeListFormatRule();
+                treeListFormatRule.Name = RulesName;
+                treeListFormatRule.Rule = formatConditionRuleValue;
+                treeListFormatRule.Column = TreeList.Columns[Column];
+                TreeList.FormatRules.Add(treeListFormatRule);
             }
-            formatConditionRuleValue1.Expression = Expression;
+            formatConditionRuleValue.Expression = Expression;
         }
         /// <summary>
         /// Builds a filter such as "Code  in ('A','B''C')" from ["A", "B'C"]; each single quote is
@@ -85,7 +85,7 @@ namespace ELREVEX.Control
                 express += ("'" + (m == null ? m : m.Replace("'", "''")) + "',");
             });
             // Drops the trailing comma left by the loop above.
-            return string.Format(ColumnName + "  in ({0})", express.Remove(express.Count() - 1));
+            return string.Format(ColumnName + "  in ({0})", express.Remove(express.Length - 1));
         }
         /// <summary>
         /// Spinner设为百分比

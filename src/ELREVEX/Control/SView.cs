@@ -178,13 +178,13 @@ namespace ELREVEX.Control
         public static RepositoryItemComboBox CreateComboBox(List<string> Source, DevExpress.XtraEditors.Controls.TextEditStyles ts = DevExpress.XtraEditors.Controls.TextEditStyles.HideTextEditor)
         {
             // HideTextEditor by default lets the user only pick from the list, not type.
-            RepositoryItemComboBox cbeArtisg = new RepositoryItemComboBox();
-            cbeArtisg.Items.AddRange(Source);
-            cbeArtisg.AutoHeight = false;
-            cbeArtisg.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
-            cbeArtisg.DropDownRows = 15;
-            cbeArtisg.TextEditStyle = ts;
-            return cbeArtisg;
+            RepositoryItemComboBox comboBox = new RepositoryItemComboBox();
+            comboBox.Items.AddRange(Source);
+            comboBox.AutoHeight = false;
+            comboBox.BorderStyle = DevExpress.XtraEditors.Controls.BorderStyles.NoBorder;
+            comboBox.DropDownRows = 15;
+            comboBox.TextEditStyle = ts;
+            return comboBox;
         }
         /// <summary>
         /// 创建下拉列表框样式
@@ -203,13 +203,13 @@ namespace ELREVEX.Control
         /// <returns></returns>
         public RepositoryItemLookUpEdit CreateLookUpEdit(ColSource bs_ColSource, string Name)
         {
-            RepositoryItemLookUpEdit rllOperator = new RepositoryItemLookUpEdit() { Name = Name };
+            RepositoryItemLookUpEdit lookUpEdit = new RepositoryItemLookUpEdit() { Name = Name };
             //为下拉列表赋值
             if (bs_ColSource != null)
             {
-                LookUpEditDataSource(rllOperator, bs_ColSource);
+                LookUpEditDataSource(lookUpEdit, bs_ColSource);
             }
-            return rllOperator;
+            return lookUpEdit;
         }
         /// <summary>
         /// 创建连接样式
@@ -307,11 +307,11 @@ namespace ELREVEX.Control
             {
                 foreach (ColSource.Column col in bs_ColSource.Columns)
                 {
-                    DevExpress.XtraEditors.Controls.LookUpColumnInfo colum = new DevExpress.XtraEditors.Controls.LookUpColumnInfo(col.FileName, col.DisplayName);
-                    colum.Visible = col.Visible;
-                    colum.FormatType = col.formatType;
-                    colum.FormatString = col.formatString;
-                    pLookUpEdit.Columns.Add(colum);
+                    DevExpress.XtraEditors.Controls.LookUpColumnInfo lookUpColumn = new DevExpress.XtraEditors.Controls.LookUpColumnInfo(col.FileName, col.DisplayName);
+                    lookUpColumn.Visible = col.Visible;
+                    lookUpColumn.FormatType = col.formatType;
+                    lookUpColumn.FormatString = col.formatString;
+                    pLookUpEdit.Columns.Add(lookUpColumn);
                 }
             }
             pLookUpEdit.BestFitMode = DevExpress.XtraEditors.Controls.BestFitMode.BestFitResizePopup;

@@ -33,23 +33,21 @@ namespace ELREVEX.Report
         public void 主要材料需用量(DataSet ds, Dictionary<string, string> Columns)
         {
             SQLiteHelper helper = new SQLiteHelper(PBase.dbEntities.Database.GetDbConnection().ConnectionString);
-            helper = new SQLiteHelper(PBase.dbEntities.Database.GetDbConnection().ConnectionString);
             DataTable dt1 = helper.Select("select Code,ItemNumber ,ItemCode,Name,Unit,Amount,MainTechCode,WorkContent,Memo,Level,ODR from ProjInventoryDetail");
             dt1.TableName = "主要材料需用量";
-            Dictionary<string, string> column2 = new Dictionary<string, string>();
-            column2 = new Dictionary<string, string>();
-            column2.Add("Code", "标识");
-            column2.Add("ItemNumber", "序号");
-            column2.Add("ItemCode", "项目编码");
-            column2.Add("Name", "项目名称");
-            column2.Add("Unit", "计量单位");
-            column2.Add("Amount", "工程数量");
-            column2.Add("MainTechCode", "技术条款");
-            column2.Add("WorkContent", "工作内容");
-            column2.Add("Memo", "备注");
-            column2.Add("Level", "清单级别");
-            column2.Add("ODR", "清单排序");
-            dt1.ChangeCaption(column2);
+            Dictionary<string, string> captions = new Dictionary<string, string>();
+            captions.Add("Code", "标识");
+            captions.Add("ItemNumber", "序号");
+            captions.Add("ItemCode", "项目编码");
+            captions.Add("Name", "项目名称");
+            captions.Add("Unit", "计量单位");
+            captions.Add("Amount", "工程数量");
+            captions.Add("MainTechCode", "技术条款");
+            captions.Add("WorkContent", "工作内容");
+            captions.Add("Memo", "备注");
+            captions.Add("Level", "清单级别");
+            captions.Add("ODR", "清单排序");
+            dt1.ChangeCaption(captions);
             // With null or empty Columns, the item table is returned with only its captioned base
             // columns.
             if (Columns != null && Columns.Count>0)
@@ -68,14 +66,14 @@ namespace ELREVEX.Report
                         var codes = Columns.Select(c=>c.Key).ToArray();
                         // The key array is used with Contains, so the query matches only the
                         // chosen material codes.
-                        PBase.dbEntities.ProjInventoryDFoundD.Where(m => m.PCode == found.Code && codes.Contains(m.DetailCode)).ToList().ForEach(ddd=> {
+                        PBase.dbEntities.ProjInventoryDFoundD.Where(m => m.PCode == found.Code && codes.Contains(m.DetailCode)).ToList().ForEach(foundD=> {
                             // Quantity is the norm's SubAmount times the item's Amount times the
                             // norm's Amount, added up over the item's norms and rows. For example,
                             // 0.5 × 100 × 2 = 100. The target column is found by the name chosen
-                            // for ddd.DetailCode. Amount must parse as a decimal. An empty or null
+                            // for foundD.DetailCode. Amount must parse as a decimal. An empty or null
                             // Amount throws FormatException.
-                            string column = "需用量_" + Columns[ddd.DetailCode];
-                            dt1row[column + "数量"] = (dt1row[column + "数量"] == DBNull.Value ? 0 : decimal.Parse(dt1row[column + "数量"].ToString())) + ddd.SubAmount * decimal.Parse(dt1row["Amount"].ToString()) * found.Amount;
+                            string column = "需用量_" + Columns[foundD.DetailCode];
+                            dt1row[column + "数量"] = (dt1row[column + "数量"] == DBNull.Value ? 0 : decimal.Parse(dt1row[column + "数量"].ToString())) + foundD.SubAmount * decimal.Parse(dt1row["Amount"].ToString()) * found.Amount;
                             // Unit consumption is always written as 0 for every matched detail.
                             dt1row[column + "单耗"] = 0;
                         });

@@ -55,8 +55,7 @@ namespace ELREVEX.Templabe.TmpManual
             {
                 // Text is read twice, first as the base type only to learn TName, then as the
                 // concrete type that owns it.
-                var m = JsonConfigOperate.Read<TmpBaseManual>(text);
-                TName = m.TName;
+                TName = JsonConfigOperate.Read<TmpBaseManual>(text).TName;
             }
             switch (TName)
             {

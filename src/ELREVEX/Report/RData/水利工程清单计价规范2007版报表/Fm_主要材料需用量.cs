@@ -42,7 +42,7 @@ namespace ELREVEX.Report.RData.水利工程清单计价规范2007版报表
             DataTable table = helper.Select(strSql);
             // The Checked column is added after the query because the database has no such column;
             // the grid column defined above binds to it by the field name "Checked".
-            table.Columns.Add(new DataColumn { ColumnName = "Checked", DataType = Type.GetType("System.Boolean"), DefaultValue = 0 });
+            table.Columns.Add(new DataColumn { ColumnName = "Checked", DataType = typeof(bool), DefaultValue = 0 });
             Dictionary<string, string> headers = new Dictionary<string, string>();
             headers.Add("Checked", "选择");
             headers.Add("Type", "所属");
